@@ -1,0 +1,6 @@
+namespace Bralerio.Shared.DataAccess
+{
+    public class DataLib
+    {
+    }
+}
